@@ -8,7 +8,7 @@ namespace DeviceManagement
 {
     public partial class export : Form
     {
-        protected DeviceClass Device = null;
+        protected Device Device = null;
         protected byte SelectedChn = 0;
         protected TreeView view;
         protected PanelTypes SelectedPanel = PanelTypes.None;
@@ -72,7 +72,7 @@ namespace DeviceManagement
             textPassword.Enabled = false;
         }
 
-        public export(DeviceClass dev, TreeView view)
+        public export(Device dev, TreeView view)
         {
             InitializeComponent();
             // Cancel closes with DialogResult.Cancel. OK sets DialogResult.OK itself only after

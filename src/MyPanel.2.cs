@@ -84,7 +84,7 @@ namespace DeviceManagement
                         }
                         else
                         {
-                            device.IPConfiguration = autoCfRB.Checked ? Device.IPManner.Automatic : Device.IPManner.Manual;
+                            device.IPConfiguration = autoCfRB.Checked ? Device.IPManner.Automatically : Device.IPManner.Manually;
                             device.Bootp = bootpCB.Checked ? BinaryOptions.Enable : BinaryOptions.Disable;
                             device.DHCP = dhcpCB.Checked ? BinaryOptions.Enable : BinaryOptions.Disable;
                             device.AutoIP = autoIPCB.Checked ? BinaryOptions.Enable : BinaryOptions.Disable;
@@ -569,7 +569,7 @@ namespace DeviceManagement
                         // RS485 on channel 1 needs one of the two pins set as the RS485
                         // controller; without it the settings are rejected here and nothing is
                         // sent.
-                        if (device.ChannelList[1].SerialPortProtocol == Channel.ProtocolType.RS485 &&
+                        if (Controller.getChannelByChannelNum(device, 1).SerialPortProtocol == Channel.ProtocolType.RS485 &&
                             device.IO1 != Device.InputOutputTypes.RS485_Controllor && device.IO2 != Device.InputOutputTypes.RS485_Controllor)
                         {
                             device.IsChecked = false;
