@@ -75,7 +75,6 @@ namespace DeviceManagement
             {
                 p.Visible = p == page || (p == pppPanel && page != null && page.Parent == pppPanel);
             }
-            Refresh();
         }
 
         /// <summary>

@@ -955,14 +955,15 @@ namespace DeviceManagement
                     pinsPanel.Visible = false;
                     pppPanel.Visible = false;
                     // The text is drawn straight onto the control's surface and is not kept as a
-                    // child control.
+                    // child control, so the surface is repainted first, not after.
+                    this.Refresh();
+                    Application.DoEvents();
                     Graphics g = this.CreateGraphics();
                     Font f = new Font(this.Font.FontFamily, 24, FontStyle.Bold);
                     SizeF sizef = g.MeasureString("Not Support!", f);
                     // The notice is centred on the control. For example, a 400 × 300 panel with
                     // text measuring 160 × 40 draws it at (120, 130).
                     g.DrawString("Not Support!", f, Brushes.Gray, new PointF((this.Width - sizef.Width) / 2, (this.Height - sizef.Height) / 2));
-                    this.Refresh();
                 }
             }
             catch (Exception exc)
