@@ -187,7 +187,7 @@ namespace DeviceManagement
             }
         }
 
-        public static string ToText(object owner, string property, string propertyName)
+        private static string ToText(object owner, string property, string propertyName)
         {
             if (property == "LocalTime")
             {
@@ -208,7 +208,7 @@ namespace DeviceManagement
             return value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
-        public static void FromText(object owner, string property, string propertyName, string text)
+        private static void FromText(object owner, string property, string propertyName, string text)
         {
             if (property == "LocalTime")
             {
