@@ -119,8 +119,7 @@ namespace DeviceManagement
                 if (type == PanelTypes.None || type >= PanelTypes.Logout)
                     continue;
                 byte channelNum = (byte)(chn + 1);
-                bool isChannelPage = type == PanelTypes.HostlistSetting || type == PanelTypes.SerialSetting
-                    || type == PanelTypes.ConnectionSetting;
+                bool isChannelPage = Controller.IsChannelPage(type);
                 Controller.GetParameters(device, type, channelNum);
                 foreach (KeyValuePair<ushort, string> value in Controller.GetPageValues(device, type, channelNum))
                 {

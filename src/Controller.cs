@@ -72,7 +72,7 @@ namespace DeviceManagement
             device.IsLogged = false;
         }
 
-        private static bool IsChannelPage(PanelTypes panelType)
+        public static bool IsChannelPage(PanelTypes panelType)
         {
             return panelType == PanelTypes.HostlistSetting || panelType == PanelTypes.SerialSetting
                 || panelType == PanelTypes.ConnectionSetting;
