@@ -79,6 +79,9 @@ namespace DeviceManagement
 
         private void tree_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            foreach (Form form in OwnedForms)
+                if (form is export)
+                    ((export)form).reselect(tree);
             byte chn;
             PanelTypes type = PanelTypeNameMap.GetPanelType(e.Node.Text, out chn);
             if (type == PanelTypes.Logout)
@@ -103,7 +106,7 @@ namespace DeviceManagement
 
         private void button_export_Click(object sender, EventArgs e)
         {
-            new export(device, tree).ShowDialog(this);
+            new export(device, tree).Show(this);
         }
 
         /// <summary>

@@ -28,6 +28,8 @@ namespace DeviceManagement
                 SelectedPanel = PanelTypeNameMap.GetPanelType(view.SelectedNode.Text, out SelectedChn);
             }
 
+            // Unchecked first, so that the handler runs also when "This Page" is checked already.
+            rb_frompage.Checked = false;
             rb_frompage.Checked = true;
             if (SelectedPanel != PanelTypes.HostlistSetting &&
                 SelectedPanel != PanelTypes.SerialSetting &&
@@ -68,8 +70,8 @@ namespace DeviceManagement
             else
                 rb_fromsels.Enabled = false;
 
-            textUser.Enabled = false;
-            textPassword.Enabled = false;
+            textUser.Enabled = rb_todevs.Checked;
+            textPassword.Enabled = rb_todevs.Checked;
         }
 
         public export(Device dev, TreeView view)

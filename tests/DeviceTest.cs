@@ -124,14 +124,12 @@ namespace DeviceManagement.Tests
         }
 
         /// <summary>
-        /// The export dialog on the page selected now, as the Export button opens it.
+        /// The export dialog that Config's Export button opens on the page selected now.
         /// </summary>
-        protected static export Export(Config config, Device device)
+        protected static export Export(Config config)
         {
-            export dlg = new export(device, Field<TreeView>(config, "tree"));
-            dlg.Owner = config;
-            dlg.Show();
-            return dlg;
+            Field<Button>(config, "button_export").PerformClick();
+            return config.OwnedForms.OfType<export>().Single();
         }
 
         protected static void Ok(export dlg)

@@ -97,7 +97,7 @@ namespace DeviceManagement.Tests
             Device device = Connect(0);
             Config config = Open(device);
             Select(config, "Network");
-            export dlg = Export(config, device);
+            export dlg = Export(config);
             string file = Path.GetTempFileName();
             Field<TextBox>(dlg, "textBox_filename").Text = file;
             Ok(dlg);
@@ -115,8 +115,10 @@ namespace DeviceManagement.Tests
             Device device = Connect(0);
             Controller.SetValues(device, 1, new List<KeyValuePair<ushort, string>> { new KeyValuePair<ushort, string>(174, "19200") });
             Config config = Open(device);
+            Select(config, "Network");
+            export dlg = Export(config);
             Select(config, "Serial Setting1");
-            export dlg = Export(config, device);
+            Assert.True(Field<RadioButton>(dlg, "rb_tochns").Enabled);
             Field<RadioButton>(dlg, "rb_tochns").Checked = true;
             Ok(dlg);
             Assert.Equal(19200u, Controller.getChannelByChannelNum(Read(0, PanelTypes.SerialSetting, 2), 2).BaudRate);
@@ -129,13 +131,19 @@ namespace DeviceManagement.Tests
             Controller.SetValues(device, 0, new List<KeyValuePair<ushort, string>> { new KeyValuePair<ushort, string>(43, "8081") });
             MainForm main;
             Config config = Open(device, out main);
-            Select(config, "Server");
-            export dlg = Export(config, device);
-            Field<RadioButton>(dlg, "rb_todevs").Checked = true;
-            Field<ListView>(main, "devList").Items[1].Checked = true;
-            Field<TextBox>(dlg, "textUser").Text = "admin";
-            Field<TextBox>(dlg, "textPassword").Text = "admin";
-            Ok(dlg);
+            foreach (string password in new[] { "wrong", "admin" })
+            {
+                Assert.NotEqual(8081, Read(1, PanelTypes.ServerSetting).HTTPServerPort);
+                Select(config, "Network");
+                export dlg = Export(config);
+                Field<RadioButton>(dlg, "rb_todevs").Checked = true;
+                Field<ListView>(main, "devList").Items[1].Checked = true;
+                Select(config, "Server");
+                Assert.True(Field<TextBox>(dlg, "textPassword").Enabled);
+                Field<TextBox>(dlg, "textUser").Text = "admin";
+                Field<TextBox>(dlg, "textPassword").Text = password;
+                Ok(dlg);
+            }
             Assert.Equal(8081, Read(1, PanelTypes.ServerSetting).HTTPServerPort);
             Assert.False(Field<ListView>(main, "devList").CheckBoxes);
         }
