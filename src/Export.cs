@@ -158,11 +158,13 @@ namespace DeviceManagement
 
         private void button1_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Filter = "Xml files(*.xml)|*.xml";
-            if (dlg.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog dlg = new SaveFileDialog())
             {
-                textBox_filename.Text = dlg.FileName;
+                dlg.Filter = "Xml files(*.xml)|*.xml";
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    textBox_filename.Text = dlg.FileName;
+                }
             }
         }
 
@@ -320,9 +322,12 @@ namespace DeviceManagement
             List<String> pages = new List<String>();
             List<DevControl.PARA_TYPES> parasExtd = new List<DevControl.PARA_TYPES>();
 
-            // The result of ExportValue is not checked, so a refused source still goes on with an
-            // empty page list.
-            ExportValue(pages, parasExtd);
+            // A refused source exports nothing and leaves the dialog open.
+            if (!ExportValue(pages, parasExtd))
+            {
+                Program.ShowMessage(Message.SetError, true);
+                return;
+            }
             // An empty exclusion list is passed as null, not as an empty list.
             if (parasExtd.Count == 0)
                 parasExtd = null;

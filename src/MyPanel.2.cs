@@ -530,7 +530,7 @@ namespace DeviceManagement
                         if (device.IsLogged && oldPwdTB.Text.Trim() == device.UserPsw &&
                             newPwdTB.Text.Trim() == retypePwdTB.Text.Trim())
                         {
-                            device.NewUserPsw = newPwdTB.Text;
+                            device.NewUserPsw = newPwdTB.Text.Trim();
                             if (device.IsChecked)
                             {
                                 // The password goes out through its own call that passes the login

@@ -81,10 +81,10 @@ namespace DeviceManagement
                       dw = olddatatable.DefaultView;
 
                  // Matches option codes against the "code asc" sort set in ReadXML, and the first
-                 // matching row is returned.
+                 // matching row is returned; a code with no row gives null.
                  DataRowView [] dwrow= dw.FindRows((object)optionType);
             
-                return dwrow[0];
+                return dwrow.Length > 0 ? dwrow[0] : null;
 
               }
 

@@ -958,12 +958,14 @@ namespace DeviceManagement
                     // child control, so the surface is repainted first, not after.
                     this.Refresh();
                     Application.DoEvents();
-                    Graphics g = this.CreateGraphics();
-                    Font f = new Font(this.Font.FontFamily, 24, FontStyle.Bold);
-                    SizeF sizef = g.MeasureString("Not Support!", f);
-                    // The notice is centred on the control. For example, a 400 × 300 panel with
-                    // text measuring 160 × 40 draws it at (120, 130).
-                    g.DrawString("Not Support!", f, Brushes.Gray, new PointF((this.Width - sizef.Width) / 2, (this.Height - sizef.Height) / 2));
+                    using (Graphics g = this.CreateGraphics())
+                    using (Font f = new Font(this.Font.FontFamily, 24, FontStyle.Bold))
+                    {
+                        SizeF sizef = g.MeasureString("Not Support!", f);
+                        // The notice is centred on the control. For example, a 400 × 300 panel with
+                        // text measuring 160 × 40 draws it at (120, 130).
+                        g.DrawString("Not Support!", f, Brushes.Gray, new PointF((this.Width - sizef.Width) / 2, (this.Height - sizef.Height) / 2));
+                    }
                 }
             }
             catch (Exception exc)

@@ -96,10 +96,13 @@ namespace DeviceManagement.Tests
         {
             Device device = Connect(0);
             Config config = Open(device);
-            Select(config, "Network");
+            Select(config, "Channels");
             export dlg = Export(config);
             string file = Path.GetTempFileName();
             Field<TextBox>(dlg, "textBox_filename").Text = file;
+            Ok(dlg);
+            Assert.Equal(0, new FileInfo(file).Length);
+            Select(config, "Network");
             Ok(dlg);
             List<ExportItem> items;
             using (FileStream stream = File.OpenRead(file))

@@ -60,6 +60,7 @@ namespace DeviceManagement.Tests
         {
             Assert.Null(ProtocolData.Translation("TCPMODE", false));
             Assert.Equal("TCPMode", ProtocolData.Translation((ushort)198, true)["property"]);
+            Assert.Null(ProtocolData.Translation((ushort)198, false));
             Assert.Equal("AcceptionIncoming", ProtocolData.Translation((ushort)199, false)["property"]);
             Assert.Equal(6, ProtocolData.Translation(typeof(Device).GetProperty("LocalTime"), false).Count);
             Assert.Equal(ProtocolData.GetMaxCode(false), ProtocolData.GetMaxCode(true));
