@@ -135,20 +135,20 @@ namespace DeviceManagement
         /// <summary>
         /// Sends a page's values: to the device's own settings when isDevice, else to the channel.
         /// </summary>
-        public static ResponseTypes SetParameters(Device device, PanelTypes panelType, ref string sb, byte channelNum, bool isDevice)
+        public static ResponseTypes SetParameters(Device device, PanelTypes panelType, ref string response, byte channelNum, bool isDevice)
         {
             ResponseTypes res = SetValues(device, isDevice ? (byte)0 : channelNum, GetPageValues(device, panelType, channelNum));
-            sb = res.ToString();
+            response = res.ToString();
             return res;
         }
 
         /// <summary>
         /// Sends the new password of the user logged in under loginIndex.
         /// </summary>
-        public static ResponseTypes SetParameters(Device device, PanelTypes panelType, ref string sb, byte channelNum, byte loginIndex, bool isDevice)
+        public static ResponseTypes SetParameters(Device device, PanelTypes panelType, ref string response, byte channelNum, byte loginIndex, bool isDevice)
         {
             ResponseTypes res = new DevControl(device).Password(loginIndex, device.NewUserPsw);
-            sb = res.ToString();
+            response = res.ToString();
             return res;
         }
 

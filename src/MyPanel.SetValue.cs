@@ -35,8 +35,8 @@ namespace DeviceManagement
         {
             try
             {
-                bool t = true;
-                string sb = "";
+                bool isDevice = true;
+                string response = "";
                 //置为true
                 device.IsChecked = true;
                 ResponseTypes resType;
@@ -45,7 +45,7 @@ namespace DeviceManagement
                 switch (panelType)
                 {
                     case PanelTypes.BasicSetting:
-                        t = true;
+                        isDevice = true;
                         device.DeviceName = nameTB.Text;
                         device.TimeZone = timeZoneCB.Text;
                         device.LocalTime = localTimeTB.Value;
@@ -55,7 +55,7 @@ namespace DeviceManagement
                         device.TerminalName = terminalTB.Text;
                         break;
                     case PanelTypes.NetworkSetting:
-                        t = true;
+                        isDevice = true;
                         //验证ip地址
                         if (!Program.CheckIpStr(ipTB.Text))
                         {
@@ -116,7 +116,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.ServerSetting:
-                        t = true;
+                        isDevice = true;
                         // An empty NumericUpDown text means the user cleared the field; its Value
                         // would still hold the old number, so the save is refused instead.
                         if (arpNUD.Text == "" || httpPortNUD.Text == "")
@@ -136,7 +136,7 @@ namespace DeviceManagement
 
                         break;
                     case PanelTypes.EmailSetting:
-                        t = true;
+                        isDevice = true;
                         if (smtpPNUD.Text == "")
                         {
                             device.IsChecked = false;
@@ -155,7 +155,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.TriggerSetting:
-                        t = true;
+                        isDevice = true;
                         if (minNotifyNUD.Text == "")
                         {
                             device.IsChecked = false;
@@ -189,7 +189,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.InputTriggerSetting:
-                        t = true;
+                        isDevice = true;
                         if (inputMNINUD.Text == "" || reNotifyNUD.Text == "")
                         {
                             device.IsChecked = false;
@@ -223,9 +223,9 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.HostlistSetting:
-                        // The t flag is passed to SetParameters; channel-level pages pass false
+                        // isDevice is passed to SetParameters; channel-level pages pass false
                         // and device-level pages pass true.
-                        t = false;
+                        isDevice = false;
                         if (retryCNUD.Text == "" || retryTNUD.Text == "")
                         {
                             device.IsChecked = false;
@@ -323,7 +323,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.SerialSetting:
-                        t = false;
+                        isDevice = false;
                         c = Controller.getChannelByChannelNum(device, this.channelNum);
                         // The protocol and flow control are parsed from the item text, so each
                         // item must exactly match an enum member name or Enum.Parse throws.
@@ -368,7 +368,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.ConnectionSetting:
-                        t = false;
+                        isDevice = false;
                         if (udpLocalPortNUD.Text == "" || udpRemotePortNUD.Text == "" || udpUCLPNUD.Text == "" 
                             || tcpLocalPortNUD.Text == "" || tcpRemotePortNUD.Text == "" || inactivityNUD.Text == "")
                         {
@@ -536,7 +536,7 @@ namespace DeviceManagement
                                 // The password goes out through its own call that passes the login
                                 // index, and the method returns here without reaching the shared
                                 // send at the end.
-                                resType = Controller.SetParameters(device, this.panelType, ref sb, this.channelNum, device.LoginIndex, true);
+                                resType = Controller.SetParameters(device, this.panelType, ref response, this.channelNum, device.LoginIndex, true);
                                 Controller.OptionMassage(resType);
                                 if (resType == ResponseTypes.OK)
                                 {
@@ -559,7 +559,7 @@ namespace DeviceManagement
                             return false;
                         }
                     case PanelTypes.PinsSetting:
-                        t = true;
+                        isDevice = true;
                         device.IO1 = this.getInputOutputTypeValue(io1CB.SelectedItem.ToString());
                         device.IO1Type = io1TypeCB.SelectedIndex >= 0 ? (Device.IOTypes)this.io1TypeCB.SelectedIndex : device.IO1Type;
                         device.IO1State = io1EleCB.SelectedIndex >= 0 ? (Device.EleStates)this.io1EleCB.SelectedIndex : device.IO1State;
@@ -578,7 +578,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.PPPOESetting:
-                        t = true;
+                        isDevice = true;
                         if (this.pppoeMaxRTNUD.Text == "" || this.pppoeRINUD.Text == "" || this.ppoeIDLENUD.Text == "")
                         {
                             device.IsChecked = false;
@@ -595,7 +595,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.PPPSetting:
-                        t = true;
+                        isDevice = true;
                         if (this.pppMaxRTNUD.Text == "" || this.pppRINUD.Text == "" || this.pppIDLENUD.Text == "" || this.pppComCB.Text == "")
                         {
                             device.IsChecked = false;
@@ -615,7 +615,7 @@ namespace DeviceManagement
                         }
                         break;
                     case PanelTypes.GPRSSetting:
-                        t = true;
+                        isDevice = true;
                         if (this.gprsMaxRTNUD.Text == "" || this.gprsRINUD.Text == "" || this.gprsIDLENUD.Text == "" || this.gprsComCB.Text == "")
                         {
                             device.IsChecked = false;
@@ -665,7 +665,7 @@ namespace DeviceManagement
                 //param check ok
                 if (device.IsChecked)
                 {
-                    resType = Controller.SetParameters(device, this.panelType, ref sb, this.channelNum, t);
+                    resType = Controller.SetParameters(device, this.panelType, ref response, this.channelNum, isDevice);
                     Controller.OptionMassage(resType);
                     return resType == ResponseTypes.OK;
                 }
