@@ -45,7 +45,7 @@ namespace DeviceManagement
 
             // Relies on the PanelTypes order: every value from Logout upward is treated as a page
             // that cannot be exported alone.
-            if ((int)SelectedPanel >= (int)PanelTypes.Logout)
+            if (SelectedPanel >= PanelTypes.Logout)
             {
                 rb_frompage.Enabled = false;
             }
@@ -267,9 +267,9 @@ namespace DeviceManagement
                             return false;
                         else if (view.SelectedNode.Parent != null)
                         {
-                            if (view.SelectedNode.Parent.Text != "Channels")//连接实例页，选中节点
+                            if (view.SelectedNode.Parent.Text != PanelNames.Channels)//连接实例页，选中节点
                             {
-                                if (view.SelectedNode.Parent.Parent != null && view.SelectedNode.Parent.Parent.Text == "Channels")//hostlist,UART等页子节点
+                                if (view.SelectedNode.Parent.Parent != null && view.SelectedNode.Parent.Parent.Text == PanelNames.Channels)//hostlist,UART等页子节点
                                 {
                                     foreach (TreeNode node in view.SelectedNode.Parent.Nodes)
                                         pages.Add(node.Text);
@@ -293,7 +293,7 @@ namespace DeviceManagement
                     // Looks up the top-level node by the key "Channels", which matches a node
                     // whose Name is that text. If there is no such node, null is passed on and
                     // ExportTreeNode throws when it reads the node's child count.
-                    bOk = ExportTreeNode(pages, parasExtd, view.Nodes["Channels"]);
+                    bOk = ExportTreeNode(pages, parasExtd, view.Nodes[PanelNames.Channels]);
                     break;
                 case enumExportSource.FROM_THIS_DEVICE:
                 case enumExportSource.FROM_USER_SELECTION:
@@ -344,8 +344,7 @@ namespace DeviceManagement
             DialogResult = DialogResult.OK;
             // Expects Owner to be a Config whose own Owner is the MainForm. Any other owner chain
             // makes these casts throw.
-            MainForm parent = ((MainForm)(Owner.Owner));
-            parent.MakeDevlistCheckable(false);
+            ((MainForm)Owner.Owner).MakeDevlistCheckable(false);
 
             Close();
         }
@@ -441,15 +440,13 @@ namespace DeviceManagement
             {
                 textUser.Enabled = true;
                 textPassword.Enabled = true;
-                MainForm parent = ((MainForm)(Owner.Owner));
-                parent.MakeDevlistCheckable(true);
+                ((MainForm)Owner.Owner).MakeDevlistCheckable(true);
             }
             else
             {
                 textUser.Enabled = false;
                 textPassword.Enabled = false;
-                MainForm parent = ((MainForm)(Owner.Owner));
-                parent.MakeDevlistCheckable(false);
+                ((MainForm)Owner.Owner).MakeDevlistCheckable(false);
             }
         }
 
@@ -496,8 +493,7 @@ namespace DeviceManagement
 
         private void button_cancel_Click(object sender, EventArgs e)
         {
-            MainForm parent = ((MainForm)(Owner.Owner));
-            parent.MakeDevlistCheckable(false);
+            ((MainForm)Owner.Owner).MakeDevlistCheckable(false);
             this.Close();
         }
     }

@@ -82,7 +82,7 @@ namespace DeviceManagement
 
                  // Matches option codes against the "code asc" sort set in ReadXML, and the first
                  // matching row is returned; a code with no row gives null.
-                 DataRowView [] dwrow= dw.FindRows((object)optionType);
+                 DataRowView [] dwrow= dw.FindRows(optionType);
             
                 return dwrow.Length > 0 ? dwrow[0] : null;
 

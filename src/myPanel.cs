@@ -75,10 +75,10 @@ namespace DeviceManagement
                         {
                             speedCB.Items.Add("100M");
                         }
-                        // A Speed of 0 selects 10M, and any other value selects 100M. If the
+                        // A Speed of 10 Mbps selects 10M, and any other value selects 100M. If the
                         // device cannot do the chosen speed, that entry is missing and the
                         // previous selection stays.
-                        if (device.Speed == 0)
+                        if (device.Speed == Device.NetSpeed._10Mbps)
                         {
                             for (int i = 0; i < speedCB.Items.Count; i++)
                             {
@@ -127,7 +127,7 @@ namespace DeviceManagement
                         // Assigning a Value outside the control's Minimum..Maximum throws. The
                         // catch below then reports it, and the rest of this page stays unfilled.
                         // The same applies to every NumericUpDown assignment here.
-                        arpNUD.Value = (decimal)device.ARPcacheTimeout;
+                        arpNUD.Value = device.ARPcacheTimeout;
                         // Text is set again after Value so that the box shows the new number
                         // straight away.
                         arpNUD.Text = arpNUD.Value.ToString();
@@ -139,7 +139,7 @@ namespace DeviceManagement
                         // below. The same holds for the other (int) casts to SelectedIndex.
                         cpuCB.SelectedIndex = (int)device.CPUPerformanceMode;
                         setVisibility("HTTPServerPort", myLable25, httpPortNUD);
-                        httpPortNUD.Value = (decimal)device.HTTPServerPort;
+                        httpPortNUD.Value = device.HTTPServerPort;
                         httpPortNUD.Text = httpPortNUD.Value.ToString();
                         setVisibility("MTUSize", myLable26, mtuTB);//unsigned short
                         mtuTB.Text = device.MTUSize.ToString();
@@ -151,7 +151,7 @@ namespace DeviceManagement
                         setVisibility("SMTPDomainName", myLable31, smtpDTB);
                         smtpDTB.Text = device.SMTPDomainName;
                         setVisibility("SMTPPort", myLable30, smtpPNUD);
-                        smtpPNUD.Value = (decimal)device.SMTPPort;
+                        smtpPNUD.Value = device.SMTPPort;
                         smtpPNUD.Text = smtpPNUD.Value.ToString();
                         setVisibility("EmailAddress", myLable29, emailTB);
                         emailTB.Text = device.EmailAddress;
@@ -202,7 +202,7 @@ namespace DeviceManagement
                                 break;
                         }
                         setVisibility("MinNotificationInterval", myLable44, minNotifyNUD);
-                        minNotifyNUD.Value = (decimal)device.MinNotificationInterval;
+                        minNotifyNUD.Value = device.MinNotificationInterval;
                         minNotifyNUD.Text = minNotifyNUD.Value.ToString();
                         #endregion
                         break;
@@ -245,10 +245,10 @@ namespace DeviceManagement
                                 break;
                         }
                         setVisibility("InputMinNotificationInterval", myLable45, inputMNINUD);
-                        inputMNINUD.Value = (decimal)device.InputMinNotificationInterval;
+                        inputMNINUD.Value = device.InputMinNotificationInterval;
                         inputMNINUD.Text = inputMNINUD.Value.ToString();
                         setVisibility("RenotificationInterval", myLable51, reNotifyNUD);
-                        reNotifyNUD.Value = (decimal)device.RenotificationInterval;
+                        reNotifyNUD.Value = device.RenotificationInterval;
                         reNotifyNUD.Text = reNotifyNUD.Value.ToString();
                         // This applies the serial-trigger enable state to the dependent controls
                         // after they have been filled.
@@ -299,10 +299,10 @@ namespace DeviceManagement
                         // The leading false is passed through to setVisibility. These channel
                         // pages use that overload, while the device pages use the other one.
                         setVisibility(false, "RetryCounter", myLable52, retryCNUD);
-                        retryCNUD.Value = (decimal)channel.RetryCounter;
+                        retryCNUD.Value = channel.RetryCounter;
                         retryCNUD.Text = retryCNUD.Value.ToString();
                         setVisibility(false, "RetryTimeout", myLable55, retryTNUD);
-                        retryTNUD.Value = (decimal)channel.RetryTimeout;
+                        retryTNUD.Value = channel.RetryTimeout;
                         retryTNUD.Text = retryTNUD.Value.ToString();
                         setVisibility(false, "EnableBackupLink", myLable109, backupLinkCB);
                         backupLinkCB.SelectedIndex = (int)channel.EnableBackupLink;
@@ -583,17 +583,17 @@ namespace DeviceManagement
 
 
                         setVisibility(false, "UDPLocalPort", myLable79, udpLocalPortNUD);
-                        udpLocalPortNUD.Value = (decimal)channel.UDPLocalPort;
+                        udpLocalPortNUD.Value = channel.UDPLocalPort;
                         udpLocalPortNUD.Text = udpLocalPortNUD.Value.ToString();
                         setVisibility(false, "UDPRemotePort", myLable80, udpRemotePortNUD);
-                        udpRemotePortNUD.Value = (decimal)channel.UDPRemotePort;
+                        udpRemotePortNUD.Value = channel.UDPRemotePort;
                         udpRemotePortNUD.Text = udpRemotePortNUD.Value.ToString();
 
                         setVisibility(false, "UDPNetSegment", myLable81, udpSegmentTB);
                         udpSegmentTB.Text = channel.UDPNetSegment.ToString();
 
                         setVisibility(false, "UDPUniCastLocalPort", myLable82, udpUCLPNUD);
-                        udpUCLPNUD.Value = (decimal)channel.UDPUniCastLocalPort;
+                        udpUCLPNUD.Value = channel.UDPUniCastLocalPort;
                         udpUCLPNUD.Text = udpUCLPNUD.Value.ToString();
                         setVisibility(false, "DeviceAddressTable", myLable83, tableLayoutPanel2);
                         // This fills four address rows. The controls are named bAddr0TB, eAddr0TB
@@ -702,13 +702,13 @@ namespace DeviceManagement
                         setVisibility(false, "StartCharacter", myLable86, label42, startCharTB);
                         startCharTB.Text = channel.StartCharacter;
                         setVisibility(false, "LocalPort", myLable87, tcpLocalPortNUD);
-                        tcpLocalPortNUD.Value = (decimal)channel.LocalPort;
+                        tcpLocalPortNUD.Value = channel.LocalPort;
                         tcpLocalPortNUD.Text = tcpLocalPortNUD.Value.ToString();
                         setVisibility(false, "RemotePort", myLable88, tcpRemotePortNUD);
-                        tcpRemotePortNUD.Value = (decimal)channel.RemotePort;
+                        tcpRemotePortNUD.Value = channel.RemotePort;
                         tcpRemotePortNUD.Text = tcpRemotePortNUD.Value.ToString();
                         setVisibility(false, "DNSQueryPeriod", myLable56, dnsQueryPeriodNUD);
-                        dnsQueryPeriodNUD.Value = (decimal)channel.DNSQueryPeriod;
+                        dnsQueryPeriodNUD.Value = channel.DNSQueryPeriod;
                         dnsQueryPeriodNUD.Text = dnsQueryPeriodNUD.Value.ToString();
 
                         setVisibility(false, "RemoteHost", myLable89, tcpRomteHostTB);
@@ -734,7 +734,7 @@ namespace DeviceManagement
                         checkEOTCB.Checked = channel.CheckEOT;
 
                         setVisibility(false, "InactivityTimeout", myLable95, inactivityNUD);
-                        inactivityNUD.Value = (decimal)channel.InactivityTimeout;
+                        inactivityNUD.Value = channel.InactivityTimeout;
                         inactivityNUD.Text = channel.InactivityTimeout.ToString();
 
                         setVisibility(false, "InputWithActiveConnect", myLable72, iwacCB);
@@ -799,13 +799,13 @@ namespace DeviceManagement
                         setVisibility("PPPOEWorkMode", myLable100, pppoeWorkModeCB);
                         pppoeWorkModeCB.SelectedIndex = (int)device.PPPOEWorkMode;
                         setVisibility("PPPOEMaxRedialTimes", myLable101, pppoeMaxRTNUD);
-                        pppoeMaxRTNUD.Value = (decimal)device.PPPOEMaxRedialTimes;
+                        pppoeMaxRTNUD.Value = device.PPPOEMaxRedialTimes;
                         pppoeMaxRTNUD.Text = pppoeMaxRTNUD.Value.ToString();
                         setVisibility("PPPOERedialInterval", myLable102, pppoeRINUD);
-                        pppoeRINUD.Value = (decimal)device.PPPOERedialInterval;
+                        pppoeRINUD.Value = device.PPPOERedialInterval;
                         pppoeRINUD.Text = pppoeRINUD.Value.ToString();
                         setVisibility("PPPOEIDLETime", myLable103, ppoeIDLENUD);
-                        ppoeIDLENUD.Value = (decimal)device.PPPOEIDLETime;
+                        ppoeIDLENUD.Value = device.PPPOEIDLETime;
                         ppoeIDLENUD.Text = ppoeIDLENUD.Value.ToString();
                         setVisibility("PPPOEStatus", myLable104, pppoeStatusTB);
                         pppoeStatusTB.Text = device.PPPOEStatus.ToString();
@@ -828,13 +828,13 @@ namespace DeviceManagement
                         setVisibility("PPPWorkMode", myLable117, pppWorkModeCB);
                         pppWorkModeCB.SelectedIndex = (int)device.PPPWorkMode;
                         setVisibility("PPPMaxRedialTimes", myLable116, pppMaxRTNUD);
-                        pppMaxRTNUD.Value = (decimal)device.PPPMaxRedialTimes;
+                        pppMaxRTNUD.Value = device.PPPMaxRedialTimes;
                         pppMaxRTNUD.Text = pppMaxRTNUD.Value.ToString();
                         setVisibility("PPPRedialInterval", myLable115, pppRINUD);
-                        pppRINUD.Value = (decimal)device.PPPRedialInterval;
+                        pppRINUD.Value = device.PPPRedialInterval;
                         pppRINUD.Text = pppRINUD.Value.ToString();
                         setVisibility("PPPIDLETime", myLable114, pppIDLENUD);
-                        pppIDLENUD.Value = (decimal)device.PPPIDLETime;
+                        pppIDLENUD.Value = device.PPPIDLETime;
                         pppIDLENUD.Text = pppIDLENUD.Value.ToString();
                         // COM entries are listed only for devices that can do PPP. On other
                         // devices the list stays empty and nothing is selected.
@@ -883,13 +883,13 @@ namespace DeviceManagement
                         setVisibility("GPRSWorkMode", myLable130, gprsWorkModeCB);
                         gprsWorkModeCB.SelectedIndex = (int)device.GPRSWorkMode;
                         setVisibility("GPRSMaxRedialTimes", myLable129, gprsMaxRTNUD);
-                        gprsMaxRTNUD.Value = (decimal)device.GPRSMaxRedialTimes;
+                        gprsMaxRTNUD.Value = device.GPRSMaxRedialTimes;
                         gprsMaxRTNUD.Text = gprsMaxRTNUD.Value.ToString();
                         setVisibility("GPRSRedialInterval", myLable128, gprsRINUD);
-                        gprsRINUD.Value = (decimal)device.GPRSRedialInterval;
+                        gprsRINUD.Value = device.GPRSRedialInterval;
                         gprsRINUD.Text = gprsRINUD.Value.ToString();
                         setVisibility("GPRSIDLETime", myLable127, gprsIDLENUD);
-                        gprsIDLENUD.Value = (decimal)device.GPRSIDLETime;
+                        gprsIDLENUD.Value = device.GPRSIDLETime;
                         gprsIDLENUD.Text = gprsIDLENUD.Value.ToString();
                         gprsComCB.Items.Clear();
                         // This is the same as the PPP port list, but controlled by CanGPRS.
